@@ -18,7 +18,7 @@ namespace PelnoRix
 		{
 			foreach (var field in type.GetFields())
 			{
-				var line = Get(type, field.Name);
+				var line = (string)field.GetValue(null);
 				Assert.StartsWith("AT+", line);
 				Assert.Equal("\r\n", line.Substring(line.IndexOf('\r')));
 			}
@@ -30,7 +30,7 @@ namespace PelnoRix
 			foreach (var field in typeof(ReadRange_CMD).GetFields())
 			{
 				var set = Get(typeof(Set_CMD), field.Name + "_Set");
-				Assert.Equal(set.TrimEnd('=') + "?\r\n", Get(typeof(ReadRange_CMD), field.Name));
+				Assert.Equal(set.TrimEnd('=') + "?\r\n", field.GetValue(null));
 				Assert.Equal(set + "?\r\n", Get(typeof(Read_CMD), field.Name));
 				Assert.StartsWith(Get(typeof(Return_CMD), field.Name + "_Return"), set + "1");
 			}
